@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace LINQtoSQL
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // This must run before any form is created, or Windows Forms throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+    }
+}
