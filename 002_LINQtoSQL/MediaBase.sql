@@ -64,3 +64,20 @@ CREATE TABLE dbo.DVD (
     MediaId int
 );
 GO
+
+-- The mixed list of media that bear a title: Buch rows with all their columns, CD and DVD rows
+-- with the columns they share with Buch.
+CREATE PROCEDURE dbo.USP_MedienAnzeigen @Titel nvarchar(80)
+AS
+SELECT 'Buch' AS Medientyp, ID, ISBN10, ISBN13, Autor, Titel, Verlag, Seiten, Auflage, Sprache,
+       Hardcover, Erscheinungsjahr, Bewertung, Beschreibung, Kategorie, MediaId
+FROM dbo.Buch WHERE Titel = @Titel
+UNION ALL
+SELECT 'CD', ID, NULL, NULL, NULL, Titel, NULL, NULL, NULL, NULL,
+       NULL, Erscheinungsjahr, Bewertung, NULL, Kategorie, MediaId
+FROM dbo.CD WHERE Titel = @Titel
+UNION ALL
+SELECT 'DVD', ID, NULL, NULL, NULL, Titel, NULL, NULL, NULL, NULL,
+       NULL, Erscheinungsjahr, Bewertung, NULL, Kategorie, MediaId
+FROM dbo.DVD WHERE Titel = @Titel;
+GO

@@ -66,3 +66,25 @@ CREATE TABLE dbo."DVD" (
     "Kategorie" varchar(80),
     "MediaId" int
 );
+
+-- The procedure dbo.USP_MedienAnzeigen as a set-returning function; the command calls it in
+-- place of the procedure's EXEC.
+CREATE FUNCTION dbo."USP_MedienAnzeigen"(varchar(80))
+RETURNS TABLE ("Medientyp" varchar(4), "ID" int, "ISBN10" char(10), "ISBN13" char(14),
+    "Autor" varchar(80), "Titel" varchar(80), "Verlag" varchar(80), "Seiten" int,
+    "Auflage" smallint, "Sprache" varchar(20), "Hardcover" boolean, "Erscheinungsjahr" int,
+    "Bewertung" smallint, "Beschreibung" text, "Kategorie" varchar(80), "MediaId" int)
+LANGUAGE sql STABLE AS $$
+SELECT 'Buch', b."ID", b."ISBN10", b."ISBN13", b."Autor", b."Titel", b."Verlag", b."Seiten",
+       b."Auflage", b."Sprache", b."Hardcover", b."Erscheinungsjahr", b."Bewertung",
+       b."Beschreibung", b."Kategorie", b."MediaId"
+FROM dbo."Buch" b WHERE b."Titel" = $1
+UNION ALL
+SELECT 'CD', c."ID", NULL, NULL, NULL, c."Titel", NULL, NULL, NULL, NULL,
+       NULL, c."Erscheinungsjahr", c."Bewertung", NULL, c."Kategorie", c."MediaId"
+FROM dbo."CD" c WHERE c."Titel" = $1
+UNION ALL
+SELECT 'DVD', d."ID", NULL, NULL, NULL, d."Titel", NULL, NULL, NULL, NULL,
+       NULL, d."Erscheinungsjahr", d."Bewertung", NULL, d."Kategorie", d."MediaId"
+FROM dbo."DVD" d WHERE d."Titel" = $1
+$$;

@@ -79,6 +79,36 @@ public class DataContextTests
     }
 
     [Fact]
+    public void USP_MedienAnzeigenListsTheMediaThatBearATitle()
+    {
+        string titel = MediaBase.NewTitle("Medien");
+        var buch = new Buch { Titel = titel, Autor = "Goethe" };
+        var cd = new CD { Titel = titel };
+        var dvd = new DVD { Titel = titel };
+        using (var db = MediaBase.Open())
+        {
+            db.Buch.InsertOnSubmit(buch);
+            db.Buch.InsertOnSubmit(new Buch { Titel = titel + " II", Autor = "Schiller" });
+            db.CD.InsertOnSubmit(cd);
+            db.DVD.InsertOnSubmit(dvd);
+            db.SubmitChanges();
+        }
+
+        using (var db = MediaBase.Open())
+        {
+            ISingleResult<USP_MedienAnzeigenResult> result = db.USP_MedienAnzeigen(titel);
+            var medien = result.OrderBy(m => m.Medientyp).ToList();
+            Assert.Equal(0, result.ReturnValue);
+            Assert.Equal(new[] { "Buch", "CD", "DVD" }, medien.Select(m => m.Medientyp));
+            Assert.Equal(new[] { buch.ID, cd.ID, dvd.ID }, medien.Select(m => m.ID));
+            Assert.All(medien, m => Assert.Equal(titel, m.Titel));
+            Assert.Equal(new[] { "Goethe", null, null }, medien.Select(m => m.Autor));
+
+            Assert.Empty(db.USP_MedienAnzeigen(MediaBase.NewTitle("Nichts")));
+        }
+    }
+
+    [Fact]
     public void SettersReportChangesAndTracksFollowTheirCd()
     {
         var buch = new Buch();

@@ -118,7 +118,17 @@ namespace SqlServerStandIn
 
         protected override DbParameter CreateDbParameter() => this.inner.CreateParameter();
 
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => this.ToPostgres().ExecuteReader(behavior);
+        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
+        {
+            DbDataReader reader = this.ToPostgres().ExecuteReader(behavior);
+            // Npgsql fills an output parameter from the first row; a procedure that sets no
+            // return code returns 0.
+            if (this.inner.Parameters.Contains("@RETURN_VALUE"))
+            {
+                this.inner.Parameters["@RETURN_VALUE"].Value = 0;
+            }
+            return reader;
+        }
 
         public override int ExecuteNonQuery() => this.ToPostgres().ExecuteNonQuery();
 
@@ -152,6 +162,12 @@ namespace SqlServerStandIn
             if (top.Success)
             {
                 sql = "SELECT " + sql.Substring(top.Length) + " LIMIT " + top.Groups[1].Value;
+            }
+            // A procedure is a set-returning function here, called with its arguments in order.
+            Match exec = Regex.Match(sql, @"^EXEC @RETURN_VALUE = (\S+) ?(.*)$");
+            if (exec.Success)
+            {
+                sql = "SELECT * FROM " + exec.Groups[1].Value + "(" + Regex.Replace(exec.Groups[2].Value, @"@\w+ = ", "") + ")";
             }
             return sql;
         }
