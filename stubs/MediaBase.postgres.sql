@@ -1,4 +1,4 @@
--- SQL Server stand-in: the MediaBase schema of 002_LINQtoSQL/MediaBase.sql for PostgreSQL, with
+-- SQL Server stand-in: the MediaBase schema of LINQtoSQL/MediaBase.sql for PostgreSQL, with
 -- the quoted mixed-case names that the mapping sends and the T-SQL types mapped to their kin.
 CREATE SCHEMA dbo;
 
