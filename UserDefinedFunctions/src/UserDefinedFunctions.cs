@@ -14,6 +14,6 @@ public class UserDefinedFunctions
     {
         // SqlString.GetHashCode returns 0 for SQL NULL, so NULL and some texts collide; equal
         // hashes don't prove equal text.
-        return ((SqlInt32)(Zeile.GetHashCode()));
+        return Zeile.GetHashCode();
     }
 }
